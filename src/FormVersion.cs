@@ -40,23 +40,23 @@ namespace Sellatia.EltaxKanjiApp
         }
 
         /// <summary>
-        /// pictureBox1 is added to Controls last, so it sits behind the other controls as the white
+        /// pictureBoxBanner is added to Controls last, so it sits behind the other controls as the white
         /// banner.
         /// </summary>
         private void InitializeComponent()
         {
             ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(FormVersion));
             this.labelTitle = new Label();
-            this.label2 = new Label();
+            this.labelCopyright = new Label();
             this.buttonOK = new Button();
-            this.label3 = new Label();
+            this.labelVersion = new Label();
             this.pictureBoxIcon = new PictureBox();
             this.linkLabel = new LinkLabel();
             this.pictureBoxMW = new PictureBox();
-            this.pictureBox1 = new PictureBox();
+            this.pictureBoxBanner = new PictureBox();
             ((ISupportInitialize)this.pictureBoxIcon).BeginInit();
             ((ISupportInitialize)this.pictureBoxMW).BeginInit();
-            ((ISupportInitialize)this.pictureBox1).BeginInit();
+            ((ISupportInitialize)this.pictureBoxBanner).BeginInit();
             SuspendLayout();
             this.labelTitle.AutoSize = true;
             this.labelTitle.BackColor = Color.White;
@@ -67,13 +67,13 @@ namespace Sellatia.EltaxKanjiApp
             this.labelTitle.Size = new Size(111, 36);
             this.labelTitle.TabIndex = 0;
             this.labelTitle.Text = "タイトル";
-            this.label2.AutoSize = true;
-            this.label2.BackColor = Color.White;
-            this.label2.Location = new Point(198, 72);
-            this.label2.Name = "label2";
-            this.label2.Size = new Size(198, 18);
-            this.label2.TabIndex = 1;
-            this.label2.Text = "Copyright (C) 2018 by Sellatia";
+            this.labelCopyright.AutoSize = true;
+            this.labelCopyright.BackColor = Color.White;
+            this.labelCopyright.Location = new Point(198, 72);
+            this.labelCopyright.Name = "labelCopyright";
+            this.labelCopyright.Size = new Size(198, 18);
+            this.labelCopyright.TabIndex = 1;
+            this.labelCopyright.Text = "Copyright (C) 2018 by Sellatia";
             this.buttonOK.Location = new Point(147, 156);
             this.buttonOK.Name = "buttonOK";
             this.buttonOK.Size = new Size(109, 33);
@@ -81,13 +81,13 @@ namespace Sellatia.EltaxKanjiApp
             this.buttonOK.Text = "OK";
             this.buttonOK.UseVisualStyleBackColor = true;
             this.buttonOK.Click += this.buttonOK_Click;
-            this.label3.AutoSize = true;
-            this.label3.BackColor = Color.White;
-            this.label3.Location = new Point(317, 54);
-            this.label3.Name = "label3";
-            this.label3.Size = new Size(79, 18);
-            this.label3.TabIndex = 3;
-            this.label3.Text = "Version 1.02";
+            this.labelVersion.AutoSize = true;
+            this.labelVersion.BackColor = Color.White;
+            this.labelVersion.Location = new Point(317, 54);
+            this.labelVersion.Name = "labelVersion";
+            this.labelVersion.Size = new Size(79, 18);
+            this.labelVersion.TabIndex = 3;
+            this.labelVersion.Text = "Version 1.02";
             this.pictureBoxIcon.BackColor = Color.White;
             this.pictureBoxIcon.Image = (Image)componentResourceManager.GetObject("pictureBoxIcon.Image");
             this.pictureBoxIcon.Location = new Point(12, 12);
@@ -112,12 +112,12 @@ namespace Sellatia.EltaxKanjiApp
             this.pictureBoxMW.SizeMode = PictureBoxSizeMode.AutoSize;
             this.pictureBoxMW.TabIndex = 6;
             this.pictureBoxMW.TabStop = false;
-            this.pictureBox1.BackColor = Color.White;
-            this.pictureBox1.Location = new Point(0, 0);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new Size(405, 131);
-            this.pictureBox1.TabIndex = 7;
-            this.pictureBox1.TabStop = false;
+            this.pictureBoxBanner.BackColor = Color.White;
+            this.pictureBoxBanner.Location = new Point(0, 0);
+            this.pictureBoxBanner.Name = "pictureBoxBanner";
+            this.pictureBoxBanner.Size = new Size(405, 131);
+            this.pictureBoxBanner.TabIndex = 7;
+            this.pictureBoxBanner.TabStop = false;
             AutoScaleDimensions = new SizeF(7f, 18f);
             AutoScaleMode = AutoScaleMode.Font;
             BackColor = SystemColors.Control;
@@ -125,11 +125,11 @@ namespace Sellatia.EltaxKanjiApp
             Controls.Add(this.pictureBoxMW);
             Controls.Add(this.linkLabel);
             Controls.Add(this.pictureBoxIcon);
-            Controls.Add(this.label3);
+            Controls.Add(this.labelVersion);
             Controls.Add(this.buttonOK);
-            Controls.Add(this.label2);
+            Controls.Add(this.labelCopyright);
             Controls.Add(this.labelTitle);
-            Controls.Add(this.pictureBox1);
+            Controls.Add(this.pictureBoxBanner);
             Font = new Font("メイリオ", 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             Margin = new Padding(3, 4, 3, 4);
@@ -142,7 +142,7 @@ namespace Sellatia.EltaxKanjiApp
             Load += FormVersion_Load;
             ((ISupportInitialize)this.pictureBoxIcon).EndInit();
             ((ISupportInitialize)this.pictureBoxMW).EndInit();
-            ((ISupportInitialize)this.pictureBox1).EndInit();
+            ((ISupportInitialize)this.pictureBoxBanner).EndInit();
             ResumeLayout(false);
             PerformLayout();
         }
@@ -151,11 +151,11 @@ namespace Sellatia.EltaxKanjiApp
 
         private Label labelTitle;
 
-        private Label label2;
+        private Label labelCopyright;
 
         private Button buttonOK;
 
-        private Label label3;
+        private Label labelVersion;
 
         private PictureBox pictureBoxIcon;
 
@@ -163,6 +163,6 @@ namespace Sellatia.EltaxKanjiApp
 
         private PictureBox pictureBoxMW;
 
-        private PictureBox pictureBox1;
+        private PictureBox pictureBoxBanner;
     }
 }
